@@ -1,0 +1,54 @@
+/*
+ * Offers one dialog both as a typed command and as a LISP function. Each opens DataPath modally.
+ * The function then returns DataPath's static current path to the calling script as a single text
+ * value.
+ */
+using System.Windows.Forms;
+
+using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.EditorInput;
+using Autodesk.AutoCAD.Geometry;
+using Autodesk.AutoCAD.Runtime;
+
+using ValleZo.Properties;
+
+namespace ValleZo
+{
+    public class ProjectDataPath
+    {
+
+        [CommandMethod("AsePath")]
+        public void ASEDataPath()
+        {
+            Form dlg = new DataPath();
+            Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(dlg);
+        }
+
+        [LispFunction("AsePath")]
+        public ResultBuffer AsePath(ResultBuffer args)
+        {
+            Form dlg = new DataPath();
+            Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(dlg);
+
+            TypedValue[] tvs = new TypedValue[1];
+            // This is read only after ShowModalDialog returns, so it holds whatever DataPath left
+            // in the static field when it closed.
+            tvs[0] = new TypedValue((int)LispDataType.Text, DataPath.m_strCurrentPath);
+            return new ResultBuffer(tvs);
+        }
+
+        /// <summary>
+        /// Starts a transaction on the active document's database and opens its named objects
+        /// dictionary for write.
+        /// </summary>
+        public static void DataStorage()
+        {
+            Editor ed = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
+            Database db = ed.Document.Database;
+            Transaction tr = db.TransactionManager.StartTransaction();
+
+            DBDictionary nod = (DBDictionary)tr.GetObject(db.NamedObjectsDictionaryId, OpenMode.ForWrite);
+       }
+	}
+}
