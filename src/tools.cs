@@ -11,13 +11,9 @@ using System;
 using System.Windows.Forms;
 using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.EditorInput;
-using Autodesk.AutoCAD.Colors;
-using Autodesk.AutoCAD.Internal;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.Civil.DatabaseServices;
-using Autodesk.AutoCAD.Civil.ApplicationServices;
 
 namespace ValleZo
 {
