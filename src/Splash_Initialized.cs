@@ -24,8 +24,7 @@ namespace ValleZo
         public double splashOpacity = 100;
 
         /// <summary>
-        /// Both values are in milliseconds, and each tick adds a fixed 1000 whatever the timer's
-        /// interval.
+        /// Both values are in milliseconds, and each tick of the one-second timer adds 1000.
         /// </summary>
         private int timeLimit = 3000;
         private int timeElapsed = 0;                 
@@ -55,6 +54,11 @@ namespace ValleZo
             this.btnSuccess.UseVisualStyleBackColor = true;
             this.btnSuccess.Click += new System.EventHandler(this.btnSuccess_Click);
             this.btnSuccess.MouseEnter += new System.EventHandler(this.btnSuccess_MouseEnter);
+            // 
+            // timer1
+            // 
+            this.timer1.Interval = 1000;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
             // panel1
             // 
@@ -95,15 +99,15 @@ namespace ValleZo
         {
             timeElapsed = timeElapsed + 1000;
 
-            // Trace: the first tick gives 1000 and Opacity 100, the second gives 2000 and 100 -
-            // 0.05 * 1000 = 50, and the third reaches 3000 and closes.
+            // Trace: the first tick gives 1000 and Opacity 1, the second gives 2000 and (100 -
+            // 0.05 * 1000) / 100 = 0.5, and the third reaches 3000 and closes.
             if (timeElapsed >= timeLimit)
             {
                 this.Close();
             }
             else if (timeElapsed >= 1000)
             {
-                this.Opacity = 100 - 0.05 * (timeElapsed - 1000);
+                this.Opacity = (100 - 0.05 * (timeElapsed - 1000)) / 100;
                 this.Refresh();
             }
         }
