@@ -174,7 +174,7 @@ namespace ValleZo
         {
             tbxPavingFeature.Text = "On-Grade";
             PavingFeatureLabelStatusUpdate("On-Grade");
-            DalvoLor.sPavingFeatureType = "GB";
+            DalvoLor.sPavingFeatureType = "OG";
         }
 
         private void PavingFeatureVerticalCurve_Click(object sender, EventArgs e)
@@ -553,10 +553,10 @@ namespace ValleZo
             bool bToggle = false;
 
             // Dispatch checks the type, then the component, then the mode. A command is called
-            // only when the type equals "Grade Break", the component equals "CL", and the mode is
+            // only when the type equals "GB", the component equals "CL", and the mode is
             // Define, Undefine or Display. Every other combination ends after the message box
             // without calling a command.
-            if (DalvoLor.sPavingFeatureType == "Grade Break")
+            if (DalvoLor.sPavingFeatureType == "GB")
             {
                 if (DalvoLor.sPavingFeatureComponent == "CL")
                 {
@@ -588,7 +588,7 @@ namespace ValleZo
             }
             else
 
-                if (DalvoLor.sPavingFeatureType == "Intersection")
+                if (DalvoLor.sPavingFeatureType == "IX")
                 {
 
                 }
