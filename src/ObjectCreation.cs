@@ -50,7 +50,7 @@ namespace ValleZo
 
         /// <summary>
         /// Attaches fileName as an external reference and places one reference to it in the current
-        /// space at insertion, with scale3d and layer applied, all in one transaction. The xref is
+        /// space at insertion, with rotation, scale3d and layer applied, all in one transaction. The xref is
         /// named from the file name alone, so a fileName ending in "\Plans\Base.dwg" gives "Base".
         /// The active document is used without a document lock.
         /// </summary>
@@ -77,6 +77,7 @@ namespace ValleZo
                 // while the entity helpers always use model space.
                 BlockTableRecord btrCurrentSpace = (BlockTableRecord)myTransactionB.GetObject(xCurDb.CurrentSpaceId, OpenMode.ForWrite);
 
+                bRefXref.Rotation = rotation;
                 bRefXref.ScaleFactors = scale3d;
                 bRefXref.Layer = layer;
                 // Append the reference to the containing block record - e.g., blocktable record ModelSpace or PaperSpace.
@@ -489,7 +490,8 @@ namespace ValleZo
 
         /// <summary>
         /// Inserts a reference to the block definition sBlockName into model space at pInsertion,
-        /// rotated by dRotation radians and placed on sLayerName, under a document lock, and
+        /// rotated by dRotation radians, scaled by the three factors and placed on sLayerName,
+        /// under a document lock, and
         /// returns the reference's id. The definition must already exist: the block table indexer
         /// is used without a Has check, so a missing name throws, unlike in InsertBlock01.
         /// </summary>
@@ -519,9 +521,10 @@ namespace ValleZo
                     acBlkTblRec.AppendEntity(acBlkRef);
                     myTransaction.AddNewlyCreatedDBObject(acBlkRef, true);
 
-                    // Rotation and layer are set after the reference is registered but before
-                    // Commit, so they are saved with it.
+                    // Rotation, scale and layer are set after the reference is registered but
+                    // before Commit, so they are saved with it.
                     acBlkRef.Rotation = dRotation;
+                    acBlkRef.ScaleFactors = new Scale3d(dScaleX, dScaleY, dScaleZ);
                     acBlkRef.Layer = sLayerName;
 
                     oIdReturn = acBlkRef.ObjectId;
@@ -568,6 +571,7 @@ namespace ValleZo
                     myTransaction.AddNewlyCreatedDBObject(acBlkRef, true);
 
                     acBlkRef.Rotation = dRotation;
+                    acBlkRef.ScaleFactors = new Scale3d(dScaleX, dScaleY, dScaleZ);
                     acBlkRef.Layer = sLayerName;
                 } else {
                     bool bvalidBlockName;
