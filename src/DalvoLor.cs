@@ -363,7 +363,7 @@ namespace ValleZo
         [Autodesk.AutoCAD.Runtime.LispFunction("NetProjectSplashWindow")]
         public Autodesk.AutoCAD.DatabaseServices.ResultBuffer NetProjectSplashWindow(ResultBuffer LispArguments)
         {
-            System.Windows.Forms.Form _dlg = new frmNetSplash();
+            System.Windows.Forms.Form _dlg = new Splash_Initialized();
             Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(_dlg);
             return (LispArguments);
         }
@@ -401,6 +401,17 @@ namespace ValleZo
         {
             DalvoLor._commandName = "toolbar_aseTools";
             System.Windows.Forms.Form _dlg = new tools();
+            Autodesk.AutoCAD.ApplicationServices.Application.ShowModelessDialog(_dlg);
+        }
+
+        /// <summary>
+        /// Displays the design window.
+        /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("toolbar_aseDesign")]
+        public static void toolbar_aseDesign()
+        {
+            DalvoLor._commandName = "toolbar_aseDesign";
+            System.Windows.Forms.Form _dlg = new AseDesign();
             Autodesk.AutoCAD.ApplicationServices.Application.ShowModelessDialog(_dlg);
         }
 
@@ -1618,12 +1629,7 @@ namespace ValleZo
                 System.Windows.Forms.Form _dlg = new PgPreferencesLayers();
                 Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(_dlg);
 
-
-                TypedValue[] tvArray = new TypedValue[3];
-                tvArray[0] = new TypedValue(5016, "(");
-                tvArray[1] = new TypedValue(5005, "cancel");
-                tvArray[2] = new TypedValue(5017, ")");
-                return new ResultBuffer(tvArray);
+                return _pgPreferencesLayersResult;
                 
 
             }
