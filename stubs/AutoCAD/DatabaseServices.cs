@@ -387,7 +387,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         internal abstract IEnumerable<string> ListDetails();
 
         internal static string Num(double value) => value.ToString("0.0000", System.Globalization.CultureInfo.InvariantCulture);
-        internal static string Degrees(double radians) => Num(radians * 180.0 / Math.PI);
         internal static string Xyz(Point3d p) => "X=" + Num(p.X) + "  Y=" + Num(p.Y) + "  Z=" + Num(p.Z);
         internal static string Quote(string s) => "\"" + s + "\"";
     }
@@ -420,8 +419,8 @@ namespace Autodesk.AutoCAD.DatabaseServices
         {
             "center point, " + Xyz(Center),
             "radius " + Num(Radius),
-            "start angle " + Degrees(StartAngle),
-            "end angle " + Degrees(EndAngle),
+            "start angle " + Num(StartAngle),
+            "end angle " + Num(EndAngle),
         };
     }
 
@@ -542,7 +541,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
             yield return "X scale factor " + Num(ScaleFactors.X);
             yield return "Y scale factor " + Num(ScaleFactors.Y);
             yield return "Z scale factor " + Num(ScaleFactors.Z);
-            yield return "rotation angle " + Degrees(Rotation);
+            yield return "rotation angle " + Num(Rotation);
             if (block != null && block.IsFromExternalReference) yield return "xref path " + Quote(block.PathName);
         }
     }
@@ -576,7 +575,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
             yield return "text " + Quote(TextString);
             yield return "start point, " + Xyz(Position);
             yield return "height " + Num(Height);
-            yield return "rotation angle " + Degrees(Rotation);
+            yield return "rotation angle " + Num(Rotation);
             yield return "justify " + Justify;
             if (Justify != AttachmentPoint.BaseLeft) yield return "align point, " + Xyz(AlignmentPoint);
         }

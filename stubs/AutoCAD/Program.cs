@@ -64,6 +64,8 @@ namespace AutoCADHost
                 }
                 loop.BeginInvoke((Action)(() => { inputEnded = true; pump(); }));
             }) { IsBackground = true }.Start();
+            // A window's handler that throws is reported as a command's error is, and the host goes on.
+            Application.ThreadException += (s, e) => WriteLine("; error: " + e.Exception.Message);
             Application.Run();
             timer.Stop();
             return 0;
