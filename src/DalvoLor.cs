@@ -1766,7 +1766,7 @@ namespace ValleZo
         [Autodesk.AutoCAD.Runtime.LispFunction("DegreesToRadians")]
         public Autodesk.AutoCAD.DatabaseServices.ResultBuffer DegreesToRadians(ResultBuffer LispArguments)
         {
-            System.Array arrayArguments = LispArguments.AsArray();
+            System.Array arrayArguments = (LispArguments ?? new ResultBuffer()).AsArray();
             ResultBuffer rbreturn = null;
             if (arrayArguments.Length == 0)
             {
@@ -1797,7 +1797,7 @@ namespace ValleZo
         public Autodesk.AutoCAD.DatabaseServices.ResultBuffer RadiansToDegrees(ResultBuffer LispArguments)
         {
 
-            System.Array arrayArguments = LispArguments.AsArray();
+            System.Array arrayArguments = (LispArguments ?? new ResultBuffer()).AsArray();
             ResultBuffer rbreturn = null;
             if (arrayArguments.Length == 0)
             {
