@@ -1,0 +1,20 @@
+using Xunit;
+
+namespace ValleZo.Tests
+{
+    public class AngleTests : AtHost
+    {
+        [Fact]
+        public void DegreesAndRadiansConvertBothWays()
+        {
+            Assert.Equal("3.14159\n180.0\n", Type("(DegreesToRadians 180.0)", "(RadiansToDegrees 3.14159265358979)"));
+        }
+
+        [Fact]
+        public void WithNoArgumentsTheyReturnNilAndSaySo()
+        {
+            string printed = Type("(DegreesToRadians)", "(RadiansToDegrees)");
+            Assert.Equal(2, printed.Split(new[] { "ERROR: No Lisp arguments passed to C#.net!\nnil" }, System.StringSplitOptions.None).Length - 1);
+        }
+    }
+}

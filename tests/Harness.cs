@@ -1,0 +1,97 @@
+// Runs the plug-in in the host stand-in as its user does: typed lines go through the host's
+// command line, and the windows they open are answered by clicking their buttons.
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AutoCADHost;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ValleZo.Tests
+{
+    public abstract class AtHost : IDisposable
+    {
+        static AtHost() { Host.Load(typeof(DalvoLor).Assembly); }
+
+        /// <summary>Each test starts in a new empty drawing with no window open.</summary>
+        protected AtHost()
+        {
+            Host.Reset();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+        }
+
+        /// <summary>Types the lines and returns what the command line printed.</summary>
+        protected static string Type(params string[] lines)
+        {
+            return Printed(() => { foreach (string line in lines) Host.Execute(line); });
+        }
+
+        /// <summary>What the command line printed while the action ran (a click, say).</summary>
+        protected static string Printed(Action action)
+        {
+            TextWriter before = Console.Out;
+            StringWriter printed = new StringWriter();
+            Console.SetOut(printed);
+            try { action(); }
+            finally { Console.SetOut(before); }
+            return printed.ToString().Replace("\r\n", "\n");
+        }
+
+        /// <summary>
+        /// Answers the next window of type T to be shown (a modal dialog shown during the next
+        /// typed line): the answer runs once the window is visible.
+        /// </summary>
+        protected static void WhenShown<T>(Action<T> answer) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Dispose();
+                answer(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>Closes the next message box to be shown, as its OK button does.</summary>
+        protected static void WhenMessageBoxShown()
+        {
+            WhenShown<Form>(form =>
+            {
+                if (form.GetType().Name != "MessageBoxForm") { WhenMessageBoxShown(); return; }
+                form.Close();
+            });
+        }
+
+        /// <summary>The open window of type T.</summary>
+        protected static T Window<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Single(f => f.Visible);
+        }
+
+        protected static TControl Find<TControl>(Form form, string name) where TControl : Control
+        {
+            return (TControl)form.Controls.Find(name, true).Single();
+        }
+
+        protected static void Click(Form form, string button)
+        {
+            Find<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>Moves the pointer onto the control, as far as its handlers can tell.</summary>
+        protected static void PointAt(Control control)
+        {
+            typeof(Control).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { EventArgs.Empty });
+        }
+    }
+}
