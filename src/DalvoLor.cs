@@ -145,6 +145,7 @@ namespace ValleZo
 
                 // Read the content fully up to the end.
                 result1 = reader.ReadToEnd();
+                response.Close();
 
                 TypedValue[] tvArray = new TypedValue[1];
 
@@ -185,6 +186,7 @@ namespace ValleZo
 
                 // Read the content fully up to the end.
                 result1 = reader.ReadToEnd();
+                response.Close();
 
                 result = result1.ToString();
 
@@ -1132,6 +1134,7 @@ namespace ValleZo
 
                     // Read the content fully up to the end.
                     string responseFromServer = reader.ReadToEnd();
+                    response.Close();
 
                     TypedValue[] tvArray = new TypedValue[1];
                     tvArray[0] = new TypedValue(5005, responseFromServer.ToString());
