@@ -35,6 +35,14 @@ namespace AutoCADHost
                 Console.Error.WriteLine("usage: mono AutoCAD.exe path/to/plugin.dll");
                 return 2;
             }
+            // As NETLOAD does, the plug-in's own references load from its folder, whatever version
+            // they were asked for (its resources ask for System.Resources.Extensions 4.0.0.0).
+            string folder = Path.GetDirectoryName(Path.GetFullPath(args[0]));
+            AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
+            {
+                string file = Path.Combine(folder, new AssemblyName(e.Name).Name + ".dll");
+                return File.Exists(file) ? Assembly.LoadFrom(file) : null;
+            };
             try { Load(Assembly.LoadFrom(Path.GetFullPath(args[0]))); }
             catch (System.Exception ex)
             {
