@@ -37,11 +37,31 @@ namespace ValleZo.Tests
         protected static string Printed(Action action)
         {
             TextWriter before = Console.Out;
-            StringWriter printed = new StringWriter();
+            CommandLine printed = new CommandLine(before);
             Console.SetOut(printed);
             try { action(); }
             finally { Console.SetOut(before); }
-            return printed.ToString().Replace("\r\n", "\n");
+            return printed.Text.ToString().Replace("\r\n", "\n");
+        }
+
+        /// <summary>
+        /// Keeps what this test's thread prints; the test runner's own report, printed from its
+        /// threads meanwhile, goes on to where it went before.
+        /// </summary>
+        sealed class CommandLine : TextWriter
+        {
+            readonly int thread = Environment.CurrentManagedThreadId;
+            readonly TextWriter others;
+            public readonly StringWriter Text = new StringWriter();
+
+            public CommandLine(TextWriter others) { this.others = others; }
+
+            public override System.Text.Encoding Encoding { get { return Text.Encoding; } }
+
+            public override void Write(char value)
+            {
+                (Environment.CurrentManagedThreadId == thread ? Text : others).Write(value);
+            }
         }
 
         /// <summary>
@@ -64,11 +84,16 @@ namespace ValleZo.Tests
         /// <summary>Closes the next message box to be shown, as its OK button does.</summary>
         protected static void WhenMessageBoxShown()
         {
-            WhenShown<Form>(form =>
+            // Looks for the box itself: another window of the plug-in may be open and shown first.
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
             {
-                if (form.GetType().Name != "MessageBoxForm") { WhenMessageBoxShown(); return; }
-                form.Close();
-            });
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                if (box == null) return;
+                timer.Dispose();
+                box.Close();
+            };
+            timer.Start();
         }
 
         /// <summary>The open window of type T.</summary>
@@ -85,6 +110,17 @@ namespace ValleZo.Tests
         protected static void Click(Form form, string button)
         {
             Find<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>
+        /// Opens the tab that holds the button (as its user clicks the tab first; a button on a
+        /// hidden tab cannot be clicked), then clicks the button.
+        /// </summary>
+        protected static void ClickOnTab(Form form, string button)
+        {
+            for (Control control = Find<Button>(form, button); control != null; control = control.Parent)
+                if (control is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+            Click(form, button);
         }
 
         /// <summary>Moves the pointer onto the control, as far as its handlers can tell.</summary>
