@@ -103,6 +103,7 @@ namespace ValleZo
             // 0.05 * 1000) / 100 = 0.5, and the third reaches 3000 and closes.
             if (timeElapsed >= timeLimit)
             {
+                timer1.Stop();
                 this.Close();
             }
             else if (timeElapsed >= 1000)
@@ -124,6 +125,7 @@ namespace ValleZo
 
         private void closeForm()
         { 
+            timer1.Stop();
             this.Close();
         }
         #endregion
