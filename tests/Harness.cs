@@ -22,8 +22,13 @@ namespace ValleZo.Tests
             Host.Reset();
         }
 
+        /// <summary>Answers armed for windows that have not been shown yet.</summary>
+        static readonly System.Collections.Generic.List<Timer> armed = new System.Collections.Generic.List<Timer>();
+
         public void Dispose()
         {
+            foreach (Timer timer in armed) timer.Dispose();
+            armed.Clear();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
         }
 
@@ -71,6 +76,7 @@ namespace ValleZo.Tests
         protected static void WhenShown<T>(Action<T> answer) where T : Form
         {
             Timer timer = new Timer { Interval = 50 };
+            armed.Add(timer);
             timer.Tick += (sender, e) =>
             {
                 T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
@@ -86,6 +92,7 @@ namespace ValleZo.Tests
         {
             // Looks for the box itself: another window of the plug-in may be open and shown first.
             Timer timer = new Timer { Interval = 50 };
+            armed.Add(timer);
             timer.Tick += (sender, e) =>
             {
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
