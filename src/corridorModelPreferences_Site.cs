@@ -135,17 +135,6 @@ namespace ValleZo
         }
 
         /// <summary>
-        /// The value of a 0/1 flag from its check box. A flag whose box was left as it was shown
-        /// keeps the value it was given.
-        /// </summary>
-        private static short flagRead(CheckBox box, short given)
-        {
-            if (box.Checked == (given != 0))
-                return given;
-            return (short)(box.Checked ? 1 : 0);
-        }
-
-        /// <summary>
         /// Process click on the Apply button: writes every value back to DalvoLor.
         /// </summary>
         private void btnApply_Click(object sender, System.EventArgs e)
@@ -156,10 +145,10 @@ namespace ValleZo
             DalvoLor.str_assemblyLocalOffset = assemblyComboRead(this.cboAssemblyLocalOffset, DalvoLor.str_assemblyLocalOffset);
             DalvoLor.str_assemblyLocalReturn = assemblyComboRead(this.cboAssemblyLocalReturn, DalvoLor.str_assemblyLocalReturn);
 
-            DalvoLor.int_rebuild2DControl = flagRead(this.chkRebuild2DControl, DalvoLor.int_rebuild2DControl);
-            DalvoLor.int_rebuildAfterDialog = flagRead(this.chkRebuildAfterDialog, DalvoLor.int_rebuildAfterDialog);
-            DalvoLor.int_autoGenerate = flagRead(this.chkAutoGenerate, DalvoLor.int_autoGenerate);
-            DalvoLor.int_autoDelete = flagRead(this.chkAutoDelete, DalvoLor.int_autoDelete);
+            DalvoLor.int_rebuild2DControl = (short)((this.chkRebuild2DControl.Checked) ? 1 : 0);
+            DalvoLor.int_rebuildAfterDialog = (short)((this.chkRebuildAfterDialog.Checked) ? 1 : 0);
+            DalvoLor.int_autoGenerate = (short)((this.chkAutoGenerate.Checked) ? 1 : 0);
+            DalvoLor.int_autoDelete = (short)((this.chkAutoDelete.Checked) ? 1 : 0);
 
             DalvoLor.int_surfaceType = (short)this.numSurfaceType.Value;
             DalvoLor.dbl_pavementThicknessDivided = this.numPavementThicknessDivided.Value;

@@ -76,25 +76,14 @@ namespace ValleZo
 
         #region Methodology
         /// <summary>
-        /// The value of a 0/1 flag from its check box. A flag whose box was left as it was shown
-        /// keeps the value it was given, so an untouched box never counts as a change.
-        /// </summary>
-        private static short flagRead(CheckBox box, short given)
-        {
-            if (box.Checked == (given != 0))
-                return given;
-            return (short)(box.Checked ? 1 : 0);
-        }
-
-        /// <summary>
         /// Process click on the Apply button: writes the eleven values back to DalvoLor and records
         /// whether any of them changed.
         /// </summary>
         private void btnApply_Click(object sender, System.EventArgs e)
         {
             short stationingRule = (short)this.numStationingRule.Value;
-            short offsetShow = flagRead(this.chkOffsetShow, this._rules.offsetShow);
-            short offsetLeadingZeroShow = flagRead(this.chkOffsetLeadingZeroShow, this._rules.offsetLeadingZeroShow);
+            short offsetShow = (short)((this.chkOffsetShow.Checked) ? 1 : 0);
+            short offsetLeadingZeroShow = (short)((this.chkOffsetLeadingZeroShow.Checked) ? 1 : 0);
             string offsetPrefix = this.tbxOffsetPrefix.Text;
             short offsetPrecision = (short)this.numOffsetPrecision.Value;
             short offsetDirectionStyle = (short)this.numOffsetDirectionStyle.Value;
@@ -102,7 +91,7 @@ namespace ValleZo
             string offsetDelimiter1 = this.tbxOffsetDelimiter1.Text;
             string offsetDelimiter2 = this.tbxOffsetDelimiter2.Text;
             string offsetSuffix = this.tbxOffsetSuffix.Text;
-            short offsetTransitionsOnly = flagRead(this.chkOffsetTransitionsOnly, this._rules.offsetTransitionsOnly);
+            short offsetTransitionsOnly = (short)((this.chkOffsetTransitionsOnly.Checked) ? 1 : 0);
 
             DalvoLor._settingsChanged =
                 stationingRule != this._rules.stationingRule ||
