@@ -553,8 +553,8 @@ namespace ValleZo
             bool bToggle = false;
 
             // Dispatch checks the type, then the component, then the mode. A command is called
-            // only when the type equals "GB", the component equals "CL", and the mode is
-            // Define, Undefine or Display. Every other combination ends after the message box
+            // only when the type equals "GB", the component is L2, L1, CL, R1 or R2, and the mode
+            // is Define, Undefine or Display. Every other combination ends after the message box
             // without calling a command.
             if (DalvoLor.sPavingFeatureType == "GB")
             {
@@ -585,6 +585,54 @@ namespace ValleZo
                             }
 
                 }
+                else
+                    if (DalvoLor.sPavingFeatureComponent == "L1")
+                    {
+                        if (DalvoLor.sPavingFeatureMode == "Define")
+                            DalvoLor.PavingFeaturesGradeBreakDefineL1();
+                        else
+                            if (DalvoLor.sPavingFeatureMode == "Undefine")
+                                DalvoLor.PavingFeaturesGradeBreakUndefineL1();
+                        else
+                                if (DalvoLor.sPavingFeatureMode == "Display")
+                                    DalvoLor.PavingFeaturesGradeBreakDisplayL1();
+                    }
+                else
+                    if (DalvoLor.sPavingFeatureComponent == "L2")
+                    {
+                        if (DalvoLor.sPavingFeatureMode == "Define")
+                            DalvoLor.PavingFeaturesGradeBreakDefineL2();
+                        else
+                            if (DalvoLor.sPavingFeatureMode == "Undefine")
+                                DalvoLor.PavingFeaturesGradeBreakUndefineL2();
+                        else
+                                if (DalvoLor.sPavingFeatureMode == "Display")
+                                    DalvoLor.PavingFeaturesGradeBreakDisplayL2();
+                    }
+                else
+                    if (DalvoLor.sPavingFeatureComponent == "R1")
+                    {
+                        if (DalvoLor.sPavingFeatureMode == "Define")
+                            DalvoLor.PavingFeaturesGradeBreakDefineR1();
+                        else
+                            if (DalvoLor.sPavingFeatureMode == "Undefine")
+                                DalvoLor.PavingFeaturesGradeBreakUndefineR1();
+                        else
+                                if (DalvoLor.sPavingFeatureMode == "Display")
+                                    DalvoLor.PavingFeaturesGradeBreakDisplayR1();
+                    }
+                else
+                    if (DalvoLor.sPavingFeatureComponent == "R2")
+                    {
+                        if (DalvoLor.sPavingFeatureMode == "Define")
+                            DalvoLor.PavingFeaturesGradeBreakDefineR2();
+                        else
+                            if (DalvoLor.sPavingFeatureMode == "Undefine")
+                                DalvoLor.PavingFeaturesGradeBreakUndefineR2();
+                        else
+                                if (DalvoLor.sPavingFeatureMode == "Display")
+                                    DalvoLor.PavingFeaturesGradeBreakDisplayR2();
+                    }
             }
             else
 

@@ -50,23 +50,27 @@ namespace ValleZo.Tests
         }
 
         [Fact]
-        public void ApplyRunsTheCenterlineGradeBreakCommandOfTheChosenMode()
+        public void ApplyRunsTheGradeBreakCommandOfTheChosenComponentAndMode()
         {
             Type("toolbar_aseDesign");
             AseDesign window = Window<AseDesign>();
             var expected = new[]
             {
-                new[] { "btnPavingModeDefine", "DATA_DEFINE_GB_CL-IB" },
-                new[] { "btnPavingModeUndefine", "DATA_UNDEFINE_GRADE-BREAK_CL" },
-                new[] { "btnPavingModeDisplay", "DATA_DISPLAY_GRADE-BREAK_CL" },
+                new[] { "btnPavingCL", "btnPavingModeDefine", "DATA_DEFINE_GB_CL-IB" },
+                new[] { "btnPavingCL", "btnPavingModeUndefine", "DATA_UNDEFINE_GRADE-BREAK_CL" },
+                new[] { "btnPavingCL", "btnPavingModeDisplay", "DATA_DISPLAY_GRADE-BREAK_CL" },
+                new[] { "btnPavingL1", "btnPavingModeDefine", "DATA_DEFINE_GB_L1-IB" },
+                new[] { "btnPavingL2", "btnPavingModeDisplay", "DATA_DISPLAY_GRADE-BREAK_L2" },
+                new[] { "btnPavingR1", "btnPavingModeDefine", "DATA_DEFINE_GB_R1-IB" },
+                new[] { "btnPavingR2", "btnPavingModeUndefine", "DATA_UNDEFINE_GRADE-BREAK_R2" },
             };
-            foreach (string[] pair in expected)
+            foreach (string[] line in expected)
             {
                 ClickOnTab(window, "PavingFeatureGradeBreak");
-                ClickOnTab(window, "btnPavingCL");
-                ClickOnTab(window, pair[0]);
+                ClickOnTab(window, line[0]);
+                ClickOnTab(window, line[1]);
                 WhenMessageBoxShown();
-                Assert.Equal(Unknown(pair[1]), Printed(() => ClickOnTab(window, "btnPavingApplySelections")));
+                Assert.Equal(Unknown(line[2]), Printed(() => ClickOnTab(window, "btnPavingApplySelections")));
             }
         }
 

@@ -87,17 +87,19 @@ namespace ValleZo.Tests
             timer.Start();
         }
 
-        /// <summary>Closes the next message box to be shown, as its OK button does.</summary>
-        protected static void WhenMessageBoxShown()
+        /// <summary>Closes the next message boxes to be shown, one after another, as their OK buttons do.</summary>
+        protected static void WhenMessageBoxShown(int count = 1)
         {
             // Looks for the box itself: another window of the plug-in may be open and shown first.
             Timer timer = new Timer { Interval = 50 };
             armed.Add(timer);
+            Form closed = null;
             timer.Tick += (sender, e) =>
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm" && f != closed);
                 if (box == null) return;
-                timer.Dispose();
+                if (--count == 0) timer.Dispose();
+                closed = box;
                 box.Close();
             };
             timer.Start();

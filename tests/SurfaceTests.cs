@@ -70,6 +70,19 @@ namespace ValleZo.Tests
         }
 
         [Fact]
+        public void SurfaceModifyReturnsTheSurfaceChosenInTheLibrary()
+        {
+            Type("(CreateEmptySurface \"Ground\")");
+            WhenShown<AseSurfacesLibrary>(dialog =>
+            {
+                Find<ListBox>(dialog, "lstSurfaces").SelectedItem = "Ground";
+                Click(dialog, "btnOk");
+            });
+            Assert.Equal("\"Ground\"\n", Type("(EgSurfaceModify20121102 \"x\" \"C:\\\\Jobs\")"));
+            Assert.Equal("Ground", AseSurfaces.sSurfaceEG);
+        }
+
+        [Fact]
         public void SurfaceToolWindowButtonsRunTheSurfaceCommands()
         {
             using (new RegistryValuesAbsent("roadModelSurfaceType"))

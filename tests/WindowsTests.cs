@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Threading;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace ValleZo.Tests
@@ -33,6 +34,22 @@ namespace ValleZo.Tests
             Assert.Equal("(\"ok\" 2)\n", Type("(NetProjectSplashWindow \"ok\" 2)"));
             WhenShown<Splash_Initialized>(splash => Click(splash, "btnSuccess"));
             Assert.Equal("nil\n", Type("(NetProjectSplashWindow)"));
+        }
+
+        [Fact]
+        public void WindowPositionAndSizeKeysStandUnderTheCurrentUsersSoftwareKey()
+        {
+            const string Window = @"Software\ASE-Software\AutoCAD\Window";
+            Registry.CurrentUser.DeleteSubKeyTree(Window, false);
+            Registry.CurrentUser.DeleteSubKeyTree("HKEY_CURRENT_USER", false);
+            Type("WindowPositionStore", "WindowSizeStore");
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(Window))
+            {
+                foreach (string name in new[] { "PositionX", "PositionY", "State", "Width", "Height" })
+                    Assert.NotNull(key.OpenSubKey(name));
+                Assert.Equal("Maximized", key.GetValue("State"));
+            }
+            Assert.Null(Registry.CurrentUser.OpenSubKey("HKEY_CURRENT_USER"));
         }
 
         [Fact]
