@@ -11,6 +11,7 @@
  * and "" when nothing could be created; problems are written to the command line.
  */
 using System;
+using System.Collections.Generic;
 
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.DatabaseServices;
@@ -52,26 +53,30 @@ namespace ValleZo
         #region Surface Queries
 
         /// <summary>
-        /// True when the active drawing holds a surface called name (case ignored).
+        /// The names of the active drawing's surfaces, read in one transaction.
         /// </summary>
-        public static bool DoesSurfaceExist(string name)
+        public static List<string> SurfaceNames()
         {
-            bool found = false;
+            List<string> names = new List<string>();
             Database database = AcApp.DocumentManager.MdiActiveDocument.Database;
             using (Transaction transaction = database.TransactionManager.StartTransaction())
             {
                 foreach (ObjectId surfaceId in CivilApplication.ActiveDocument.GetSurfaceIds())
                 {
                     Autodesk.Civil.DatabaseServices.Surface surface = (Autodesk.Civil.DatabaseServices.Surface)transaction.GetObject(surfaceId, OpenMode.ForRead);
-                    if (string.Equals(surface.Name, name, StringComparison.OrdinalIgnoreCase))
-                    {
-                        found = true;
-                        break;
-                    }
+                    names.Add(surface.Name);
                 }
                 transaction.Commit();
             }
-            return found;
+            return names;
+        }
+
+        /// <summary>
+        /// True when the active drawing holds a surface called name (case ignored).
+        /// </summary>
+        public static bool DoesSurfaceExist(string name)
+        {
+            return SurfaceNames().Exists(surfaceName => string.Equals(surfaceName, name, StringComparison.OrdinalIgnoreCase));
         }
 
         /// <summary>

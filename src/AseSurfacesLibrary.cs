@@ -1,19 +1,13 @@
 /*
  * Modal dialog that lists the Civil 3D surfaces of the active drawing and lets the user choose the
- * existing-ground (EG) surface. On Load the names are read in one read transaction and the current
- * AseSurfaces.sSurfaceEG is preselected when the drawing still has it. OK writes the chosen name
+ * existing-ground (EG) surface. On Load the names are read through AseSurfaces.SurfaceNames and
+ * the current AseSurfaces.sSurfaceEG is preselected when the drawing still has it. OK writes the chosen name
  * to AseSurfaces.sSurfaceEG and closes with DialogResult.OK; Cancel (or Esc) closes with
  * DialogResult.Cancel and leaves sSurfaceEG as it was. OK stays disabled while nothing is
  * selected, so an empty drawing cannot clear the choice.
  */
 using System;
 using System.Windows.Forms;
-
-using Autodesk.AutoCAD.DatabaseServices;
-
-using Autodesk.Civil.ApplicationServices;
-
-using AcApp = Autodesk.AutoCAD.ApplicationServices.Core.Application;
 
 namespace ValleZo
 {
@@ -42,16 +36,7 @@ namespace ValleZo
         /// </summary>
         private void AseSurfacesLibrary_Load(object sender, System.EventArgs e)
         {
-            Database database = AcApp.DocumentManager.MdiActiveDocument.Database;
-            using (Transaction transaction = database.TransactionManager.StartTransaction())
-            {
-                foreach (ObjectId surfaceId in CivilApplication.ActiveDocument.GetSurfaceIds())
-                {
-                    Autodesk.Civil.DatabaseServices.Surface surface = (Autodesk.Civil.DatabaseServices.Surface)transaction.GetObject(surfaceId, OpenMode.ForRead);
-                    this.lstSurfaces.Items.Add(surface.Name);
-                }
-                transaction.Commit();
-            }
+            this.lstSurfaces.Items.AddRange(AseSurfaces.SurfaceNames().ToArray());
 
             for (int index = 0; index < this.lstSurfaces.Items.Count; index++)
             {

@@ -41,7 +41,7 @@ namespace ValleZo
         private void DataPath_Load(object sender, System.EventArgs e)
         {
             if (string.IsNullOrEmpty(m_strCurrentPath))
-                this.tbxPath.Text = AseRegistry.RegKeyActiveDataPathGet() ?? "";
+                this.tbxPath.Text = AseRegistry.RegKeyActiveDataPathGet();
             else
                 this.tbxPath.Text = m_strCurrentPath;
         }
