@@ -313,17 +313,17 @@ namespace ValleZo
             object regKey = Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\ASE-Software\AutoCAD\Window", "PositionX", null);
             if (regKey == null)
             {
-                Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\ASE-Software\AutoCAD\Window\PositionX"); //Creates new Subkey for the name
+                Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\ASE-Software\AutoCAD\Window\PositionX").Close(); //Creates new Subkey for the name
             }
 
 
             regKey = Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\ASE-Software\AutoCAD\Window", "PositionY", null);
             if (regKey == null)
             {
-                Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\ASE-Software\AutoCAD\Window\PositionY"); //Creates new Subkey for the name
+                Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\ASE-Software\AutoCAD\Window\PositionY").Close(); //Creates new Subkey for the name
             }
 
-            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\ASE-Software\AutoCAD\Window\State");
+            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\ASE-Software\AutoCAD\Window\State").Close();
             Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\Software\ASE-Software\AutoCAD\Window", "State", "Maximized");
 
         }
@@ -337,14 +337,14 @@ namespace ValleZo
             object regKey = Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\ASE-Software\AutoCAD\Window", "Width", null);
             if (regKey == null)
             {
-                Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\ASE-Software\AutoCAD\Window\Width"); //Creates new Subkey for the name
+                Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\ASE-Software\AutoCAD\Window\Width").Close(); //Creates new Subkey for the name
             }
 
 
             regKey = Microsoft.Win32.Registry.GetValue(@"HKEY_CURRENT_USER\Software\ASE-Software\AutoCAD\Window", "Height", null);
             if (regKey == null)
             {
-                Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\ASE-Software\AutoCAD\Window\Height"); //Creates new Subkey for the name
+                Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\ASE-Software\AutoCAD\Window\Height").Close(); //Creates new Subkey for the name
             }
 
         }
@@ -1780,7 +1780,7 @@ namespace ValleZo
             else
             {
                 double returnResult;
-                double arg0 = (double)(((TypedValue)(arrayArguments.GetValue(0))).Value);
+                double arg0 = Convert.ToDouble(((TypedValue)(arrayArguments.GetValue(0))).Value);
                 returnResult = Math.PI * ( arg0 / 180.0);
 
                 TypedValue[] tvArray = new TypedValue[1];
@@ -1812,7 +1812,7 @@ namespace ValleZo
             else
             {
                 double returnResult;
-                double arg0 = (double)(((TypedValue)(arrayArguments.GetValue(0))).Value);
+                double arg0 = Convert.ToDouble(((TypedValue)(arrayArguments.GetValue(0))).Value);
                 returnResult = 180.0 * (arg0 / Math.PI );
 
                 TypedValue[] tvArray = new TypedValue[1];

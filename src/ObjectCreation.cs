@@ -256,8 +256,8 @@ namespace ValleZo
             Array args = LispArguments.AsArray();
             Point3d Center = (Point3d)(((TypedValue)args.GetValue(0)).Value);
             double Radius = Convert.ToDouble(((TypedValue)args.GetValue(1)).Value);
-            double AngleStart = (double)(((TypedValue)args.GetValue(2)).Value);
-            double AngleEnd = (double)(((TypedValue)args.GetValue(3)).Value);
+            double AngleStart = Convert.ToDouble(((TypedValue)args.GetValue(2)).Value);
+            double AngleEnd = Convert.ToDouble(((TypedValue)args.GetValue(3)).Value);
 
             ObjectId arcId = ObjectCreation.AddArc(Center, Radius, AngleStart, AngleEnd);
 
@@ -380,8 +380,7 @@ namespace ValleZo
         /// returns its id. Element 0 and the last element of Vertices are never read; the pairs sit
         /// between them. With a length of 6 the loop runs for i = 1 and i = 3, reading X1, Y1 from
         /// elements 1 and 2 and X2, Y2 from elements 3 and 4. With a length of 7 it still reads
-        /// only elements 1 to 4, so an unpaired number is ignored, and every value must be a real
-        /// because of the (double) cast.
+        /// only elements 1 to 4, so an unpaired number is ignored; integers are read as reals.
         /// </summary>
         public static ObjectId AddLightweightPolyline(Array Vertices)
         {
@@ -397,10 +396,10 @@ namespace ValleZo
                 for (int i = 1; i <= Vertices.Length - 3 ; i+=2)
                 {
                     TypedValue tvValueX = (TypedValue)(Vertices.GetValue(i));
-                    double dValueX = (double)(tvValueX.Value);
+                    double dValueX = Convert.ToDouble(tvValueX.Value);
 
                     TypedValue tvValueY = (TypedValue)(Vertices.GetValue(i + 1));
-                    double dValueY = (double)(tvValueY.Value);
+                    double dValueY = Convert.ToDouble(tvValueY.Value);
 
                     // Inserting at index 0 puts each new vertex in front of the earlier ones, so
                     // the polyline runs in reverse input order: X1 Y1 X2 Y2 gives (X2, Y2) and
@@ -585,8 +584,8 @@ namespace ValleZo
 
         /// <summary>
         /// Reads the drawing file sFileName into a separate database and inserts its contents into
-        /// the working database as a block definition named by that same string, so the whole path
-        /// text becomes the block name; no block reference is placed. The side database is disposed
+        /// the working database as a block definition named from the file name alone, as
+        /// xrefAttachDrawing names its xref; no block reference is placed. The side database is disposed
         /// by the using block once Insert has copied from it. Only AutoCAD runtime exceptions are
         /// caught, and their ErrorStatus is shown in a message box; other exceptions reach the
         /// caller.
@@ -600,7 +599,7 @@ namespace ValleZo
                 using (Database database = ObjectCreation.GetDatabaseFromFile(sPathFileName))
                 {
                     // insert the drawing as a block into the current drawing 
-                    HostApplicationServices.WorkingDatabase.Insert(sPathFileName, database, false);
+                    HostApplicationServices.WorkingDatabase.Insert(isolateDrawingName(sPathFileName, true, true), database, false);
                 }
             }
             catch (Autodesk.AutoCAD.Runtime.Exception ex)
@@ -618,8 +617,16 @@ namespace ValleZo
             // Create a database and read in the source drawing 
             Database sourceDrawingDb = new Database(false, true);
             // ReadDwgFile throws if the file cannot be opened or read, so the caller never
-            // receives a half-filled database.
-            sourceDrawingDb.ReadDwgFile(SourceFileName, FileOpenMode.OpenForReadAndWriteNoShare, false, null);
+            // receives a half-filled database; that database is disposed here.
+            try
+            {
+                sourceDrawingDb.ReadDwgFile(SourceFileName, FileOpenMode.OpenForReadAndWriteNoShare, false, null);
+            }
+            catch
+            {
+                sourceDrawingDb.Dispose();
+                throw;
+            }
             return sourceDrawingDb;
         }
 
@@ -722,16 +729,16 @@ namespace ValleZo
                 }
                 else
                 { // In the bottom half.
-                    // In the bottom half the same cosine test picks the opposite justification.
-                    // With a threshold of 0, rotation 5π/3 (cosine 0.5) stays MiddleRight, while
-                    // 4π/3 (cosine −0.5) becomes MiddleLeft and gets π added, giving 7π/3.
+                    // In the bottom half the same cosine test picks the same justification.
+                    // With a threshold of 0, rotation 5π/3 (cosine 0.5) stays MiddleLeft, while
+                    // 4π/3 (cosine −0.5) becomes MiddleRight and gets π added, giving 7π/3.
                     if (dCosRadians >= dCosUnSigned)
                     {
-                        pText.Justify = AttachmentPoint.MiddleRight;
+                        pText.Justify = AttachmentPoint.MiddleLeft;
                     }
                     else
                     {
-                        pText.Justify = AttachmentPoint.MiddleLeft;
+                        pText.Justify = AttachmentPoint.MiddleRight;
                         dRotationText += Math.PI;
                     }
                 }
@@ -970,9 +977,9 @@ namespace ValleZo
                 } else { // In the bottom half.
                     if (dCosRadians >= dCosUnSigned)
                     {
-                        pText.Justify = AttachmentPoint.MiddleRight;
-                    } else {
                         pText.Justify = AttachmentPoint.MiddleLeft;
+                    } else {
+                        pText.Justify = AttachmentPoint.MiddleRight;
                         dRotationText += Math.PI;
                     }
                 }
@@ -980,9 +987,7 @@ namespace ValleZo
                 pText.Layer = sLayerName;
                 pText.Annotative = (Autodesk.AutoCAD.DatabaseServices.AnnotativeStates)0;
                 pText.TextString = sValue;
-                // dRotRadians holds the rotation captured before any flip, so a flipped case keeps
-                // the caller's angle and only its justification changes.
-                pText.Rotation = dRotRadians;
+                pText.Rotation = dRotationText;
                 pText.AlignmentPoint = pInsertion;
                 pText.Position = pInsertion;
 

@@ -286,7 +286,7 @@ namespace ValleZo
         }
 
         /// <summary>
-        /// Audits the horizontal numeric upDown control for changes.
+        /// Audits the horizontal numeric upDown controls (scale factor and offset) for changes.
         /// </summary>
         private void numScaleFactorHorizontal_ValueChanged(object sender, System.EventArgs e)
         {
@@ -652,6 +652,7 @@ namespace ValleZo
             this.numOffsetHorizontal.Size = new System.Drawing.Size(53, 20);
             this.numOffsetHorizontal.TabIndex = 3;
             this.numOffsetHorizontal.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.numOffsetHorizontal.ValueChanged += new System.EventHandler(this.numScaleFactorHorizontal_ValueChanged);
             // 
             // btnCancel
             // 

@@ -21,15 +21,15 @@ namespace ValleZo
         [CommandMethod("AsePath")]
         public void ASEDataPath()
         {
-            Form dlg = new DataPath();
-            Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(dlg);
+            using (Form dlg = new DataPath())
+                Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(dlg);
         }
 
         [LispFunction("AsePath")]
         public ResultBuffer AsePath(ResultBuffer args)
         {
-            Form dlg = new DataPath();
-            Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(dlg);
+            using (Form dlg = new DataPath())
+                Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(dlg);
 
             TypedValue[] tvs = new TypedValue[1];
             // This is read only after ShowModalDialog returns, so it holds whatever DataPath left
@@ -39,16 +39,18 @@ namespace ValleZo
         }
 
         /// <summary>
-        /// Starts a transaction on the active document's database and opens its named objects
-        /// dictionary for write.
+        /// Starts a transaction on the active document's database, opens its named objects
+        /// dictionary for write and commits.
         /// </summary>
         public static void DataStorage()
         {
             Editor ed = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
             Database db = ed.Document.Database;
-            Transaction tr = db.TransactionManager.StartTransaction();
-
-            DBDictionary nod = (DBDictionary)tr.GetObject(db.NamedObjectsDictionaryId, OpenMode.ForWrite);
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                DBDictionary nod = (DBDictionary)tr.GetObject(db.NamedObjectsDictionaryId, OpenMode.ForWrite);
+                tr.Commit();
+            }
        }
 	}
 }

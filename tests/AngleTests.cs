@@ -8,6 +8,7 @@ namespace ValleZo.Tests
         public void DegreesAndRadiansConvertBothWays()
         {
             Assert.Equal("3.14159\n180.0\n", Type("(DegreesToRadians 180.0)", "(RadiansToDegrees 3.14159265358979)"));
+            Assert.Equal("1.5708\n57.2958\n", Type("(DegreesToRadians 90)", "(RadiansToDegrees 1)"));
         }
 
         [Fact]

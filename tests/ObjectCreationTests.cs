@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Autodesk.AutoCAD.DatabaseServices;
@@ -17,7 +18,7 @@ namespace ValleZo.Tests
         {
             // The lightweight polyline's list is read without its first and last items (the list's
             // own brackets) and its vertices come out in reverse order; the xref is named from the
-            // file name alone, and keeps its rotation and scale.
+            // file name alone, and keeps its rotation and scale. Whole numbers are read as reals.
             Assert.Equal(
                 "<Entity name: 4>\n<Entity name: 5>\n<Entity name: 6>\n<Entity name: 7>\n<Entity name: 8>\n<Entity name: d>\n" +
                 "CIRCLE  Layer: \"0\"  Handle = 4\n" +
@@ -50,9 +51,9 @@ namespace ValleZo.Tests
                 "  rotation angle 1.5708\n" +
                 "  xref path \"C:\\Plans\\Base.dwg\"\n",
                 Type("(aseCircle (10.0 20.0 0.0) 5.0)",
-                     "(aseArc (0.0 0.0 0.0) 10.0 0.0 1.5708)",
+                     "(aseArc (0.0 0.0 0.0) 10.0 0 1.5708)",
                      "(aseAddLine (0.0 0.0 0.0) (5.0 5.0 1.0))",
-                     "(aseAddLightweightPolyline (0.0 0.0 1.0 1.0 2.0 0.0))",
+                     "(aseAddLightweightPolyline (0.0 0.0 1 1 2.0 0))",
                      "(aseAdd3DPolyline ((0.0 0.0 0.0) (1.0 1.0 1.0) (2.0 0.0 2.0)))",
                      "(xrefAttach10 \"C:\\\\Plans\\\\Base.dwg\" 100.0 200.0 0.0 1.5708 2.0 2.0 1.0 \"0\")",
                      "LIST"));
@@ -89,16 +90,20 @@ namespace ValleZo.Tests
             {
                 ObjectCreation.CsCreateSingleLineText(new Point3d(1, 1, 0), Math.PI / 6, 2.5, "Upright", "Annotation", "0");
                 ObjectCreation.CsCreateSingleLineText(new Point3d(2, 2, 0), 2 * Math.PI / 3, 2.5, "Flipped", "Annotation", "0");
+                ObjectCreation.CreateTextMiddleLeftOrRight(new Point3d(3, 3, 0), 0, 5 * Math.PI / 3, 2.5, "Downhill", "Annotation", "0");
+                ObjectCreation.CsCreateSingleLineTextOld(new Point3d(4, 4, 0), 2 * Math.PI / 3, 2.5, "FlippedOld", "Annotation", "0");
             }
 
             string listed = Type("LIST");
             Assert.Contains("  Style = \"Annotation\"\n  text \"Upright\"\n  start point, X=1.0000  Y=1.0000  Z=0.0000\n  height 2.5000\n  rotation angle 0.5236\n  justify MiddleLeft\n", listed);
             Assert.Contains("  Style = \"Annotation\"\n  text \"Flipped\"\n  start point, X=2.0000  Y=2.0000  Z=0.0000\n  height 2.5000\n  rotation angle 5.2360\n  justify MiddleRight\n", listed);
+            Assert.Contains("  text \"Downhill\"\n  start point, X=3.0000  Y=3.0000  Z=0.0000\n  height 0.2000\n  rotation angle 5.2360\n  justify MiddleLeft\n", listed);
+            Assert.Contains("  text \"FlippedOld\"\n  start point, X=4.0000  Y=4.0000  Z=0.0000\n  height 0.2000\n  rotation angle 5.2360\n  justify MiddleRight\n", listed);
             Assert.Equal("Standard", AcApp.GetSystemVariable("TEXTSTYLE"));
         }
 
         [Fact]
-        public void DrawingThatCannotBeReadIsReportedAndNothingIsInserted()
+        public void DrawingIsInsertedAsABlockNamedByItsFileOrReportedWhenItCannotBeRead()
         {
             string shown = null;
             WhenShown<Form>(box =>
@@ -107,11 +112,24 @@ namespace ValleZo.Tests
                 box.Close();
             });
             ObjectCreation.InsertDrawingAsBlock0("/nowhere/Missing.dwg");
-
             Assert.Equal("FileNotFound", shown);
+
+            // Under Linux this is one file named "Plans\Tree.dwg" in the temporary folder.
+            string file = Path.GetTempPath() + @"Plans\Tree.dwg";
+            File.WriteAllText(file, "");
+            try
+            {
+                WhenMessageBoxShown(); // closes the box a refused block name would show
+                ObjectCreation.InsertDrawingAsBlock0(file);
+            }
+            finally { File.Delete(file); }
             Database database = HostApplicationServices.WorkingDatabase;
             using (Transaction transaction = database.TransactionManager.StartTransaction())
-                Assert.False(((BlockTable)transaction.GetObject(database.BlockTableId, OpenMode.ForRead)).Has("/nowhere/Missing.dwg"));
+            {
+                BlockTable blocks = (BlockTable)transaction.GetObject(database.BlockTableId, OpenMode.ForRead);
+                Assert.True(blocks.Has("Tree"));
+                Assert.False(blocks.Has("/nowhere/Missing.dwg"));
+            }
         }
     }
 

@@ -8,12 +8,18 @@ namespace ValleZo.Tests
         [Fact]
         public void GbGcSymbolDialogReturnsItsValuesOrCancel()
         {
+            int movedBy = 0;
             WhenShown<PgGbGcSymbolPreferences>(dialog =>
             {
                 Find<CheckBox>(dialog, "chkOnGrades").Checked = true;
+                Panel symbol = Find<Panel>(dialog, "pnlSymbol");
+                int x = symbol.Left;
+                Find<NumericUpDown>(dialog, "numOffsetHorizontal").Value = 2;
+                movedBy = symbol.Left - x;
                 Click(dialog, "btnApply");
             });
-            Assert.Equal("(1 1 1.0 1.0 0.0 0.0 1 1 1 0 0)\n", Type("(pgGbGcSymPreferences \"x\" 1 1 1.0 1.0 0.0 0.0 5 1 0 1)"));
+            Assert.Equal("(1 1 1.0 1.0 2.0 0.0 1 1 1 0 0)\n", Type("(pgGbGcSymPreferences \"x\" 1 1 1.0 1.0 0.0 0.0 5 1 0 1)"));
+            Assert.Equal(2, movedBy); // the symbol's preview follows the horizontal offset
 
             WhenShown<PgGbGcSymbolPreferences>(dialog => Click(dialog, "btnCancel"));
             Assert.Equal("(\"cancel\")\n", Type("(pgGbGcSymPreferences \"x\" 1 1 1.0 1.0 0.0 0.0 5 1 0 1)"));

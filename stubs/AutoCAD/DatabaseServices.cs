@@ -232,10 +232,12 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
         /// <summary>
         /// Adds (or redefines) the block definition blockName holding copies of dataBase's
-        /// model-space entities, with the blocks they refer to, and returns its id.
+        /// model-space entities, with the blocks they refer to, and returns its id. A name holding
+        /// a character that symbol names may not hold is refused.
         /// </summary>
         public ObjectId Insert(string blockName, Database dataBase, bool preserveSourceDatabase)
         {
+            if (blockName.IndexOfAny("<>/\\\":;?*|,=`".ToCharArray()) >= 0) throw new AcException(ErrorStatus.InvalidInput);
             var record = BlockTable.Find(blockName);
             if (record == null)
             {
