@@ -585,8 +585,8 @@ namespace ValleZo
         /// <summary>
         /// Reads the drawing file sFileName into a separate database and inserts its contents into
         /// the working database as a block definition named from the file name alone, as
-        /// xrefAttachDrawing names its xref; no block reference is placed. The side database is disposed
-        /// by the using block once Insert has copied from it. Only AutoCAD runtime exceptions are
+        /// xrefAttachDrawing names its xref; no block reference is placed. The side database is
+        /// disposed by the using block once Insert has copied from it. Only AutoCAD runtime exceptions are
         /// caught, and their ErrorStatus is shown in a message box; other exceptions reach the
         /// caller.
         /// </summary>
