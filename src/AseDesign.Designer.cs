@@ -1131,7 +1131,7 @@ namespace ValleZo
             this.btnPrefsPavingFeatures.Size = new System.Drawing.Size(100, 100);
             this.btnPrefsPavingFeatures.TabIndex = 0;
             this.btnPrefsPavingFeatures.UseVisualStyleBackColor = true;
-            this.btnPrefsPavingFeatures.Click += new System.EventHandler(this.button1_Click);
+            this.btnPrefsPavingFeatures.Click += new System.EventHandler(this.btnPrefsPavingFeatures_Click);
             // 
             // tabControlAseCivil
             // 

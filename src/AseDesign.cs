@@ -71,9 +71,8 @@ namespace ValleZo
 
     //------------------------------------------------------------------
         #region Paving Design Feature Management
-        private void button1_Click(object sender, EventArgs e)                                  // Paving Features Commands
+        private void btnPrefsPavingFeatures_Click(object sender, EventArgs e)                   // Paving Features Commands
         {
-            // The designer attaches this handler to btnPrefsPavingFeatures on the Preferences tab.
             // The control named button1 in the Marker Attachment group has no Click handler.
             DalvoLor.aseDesignAlignmentFeatures();
         }
