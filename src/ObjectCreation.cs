@@ -61,10 +61,9 @@ namespace ValleZo
 
             ObjectId oidAttachDrawing=ObjectId.Null; // The Objectid of the external reference attached in the current document.
             Document xAcadDoc = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
-            Editor xAcadEd = xAcadDoc.Editor;
             Database xCurDb = xAcadDoc.Database; // Current Database
-            Transaction myTransactionB = xCurDb.TransactionManager.StartTransaction();
-            using (myTransactionB) // Using block for the transaction assures that 'Transaction Dispose' will be called:{}
+            Transaction myTransaction = xCurDb.TransactionManager.StartTransaction();
+            using (myTransaction) // Using block for the transaction assures that 'Transaction Dispose' will be called:{}
             {
                 // AttachXref returns the id of the xref's block table record, and the
                 // BlockReference below is built from that definition.
@@ -75,7 +74,7 @@ namespace ValleZo
                 // CurrentSpaceId targets whichever space is active, so the reference lands in
                 // model space or the current layout. InsertDrawingAsBlock1 works the same way,
                 // while the entity helpers always use model space.
-                BlockTableRecord btrCurrentSpace = (BlockTableRecord)myTransactionB.GetObject(xCurDb.CurrentSpaceId, OpenMode.ForWrite);
+                BlockTableRecord btrCurrentSpace = (BlockTableRecord)myTransaction.GetObject(xCurDb.CurrentSpaceId, OpenMode.ForWrite);
 
                 bRefXref.Rotation = rotation;
                 bRefXref.ScaleFactors = scale3d;
@@ -84,12 +83,12 @@ namespace ValleZo
                 btrCurrentSpace.AppendEntity(bRefXref);
 
                 // Tell what you have appended
-                myTransactionB.AddNewlyCreatedDBObject(bRefXref, true);
+                myTransaction.AddNewlyCreatedDBObject(bRefXref, true);
                 // Assign the insertion objectId handle to returned objectId
                 oidAttachDrawing = bRefXref.ObjectId;
 
                 // End the Transaction
-                myTransactionB.Commit();
+                myTransaction.Commit();
 
             } // Using block for the transaction assures that 'Transaction Dispose' will be called:{}
 
@@ -141,7 +140,6 @@ namespace ValleZo
             Document xAcadDoc = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
             // The detach goes straight through the active document's database: no transaction or
             // document lock is opened, and DetachXref acts on whatever id the caller passes.
-            Editor xAcadEd = xAcadDoc.Editor;
             Database xCurDb = xAcadDoc.Database; // Current Database
 
             // Begin Detach
@@ -205,10 +203,10 @@ namespace ValleZo
             ObjectId circleId = ObjectCreation.AddCircle(Center, Radius);
 
             // Convert Circle Object to Vlisp ENAME
-            TypedValue[] VLAPoint = new TypedValue[] { new TypedValue((int)LispDataType.ObjectId, circleId) };
+            TypedValue[] circleEname = new TypedValue[] { new TypedValue((int)LispDataType.ObjectId, circleId) };
 
             // Return ENAME of new circle
-            return new ResultBuffer(VLAPoint);
+            return new ResultBuffer(circleEname);
 
         }
 
@@ -262,10 +260,10 @@ namespace ValleZo
             ObjectId arcId = ObjectCreation.AddArc(Center, Radius, AngleStart, AngleEnd);
 
             // Convert Arc Object to Vlisp ENAME
-            TypedValue[] lineEname = new TypedValue[] { new TypedValue((int)LispDataType.ObjectId, arcId) };
+            TypedValue[] arcEname = new TypedValue[] { new TypedValue((int)LispDataType.ObjectId, arcId) };
 
             // Return ENAME of new arc
-            return new ResultBuffer(lineEname);
+            return new ResultBuffer(arcEname);
         }
 
         /// <summary>
@@ -500,7 +498,6 @@ namespace ValleZo
             ObjectId oIdReturn;
             Document acDoc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
             Database acCurDb = acDoc.Database;
-            Editor acEd = acDoc.Editor;
 
             using (DocumentLock acLckDoc = acDoc.LockDocument())
             {
@@ -573,8 +570,6 @@ namespace ValleZo
                     acBlkRef.ScaleFactors = new Scale3d(dScaleX, dScaleY, dScaleZ);
                     acBlkRef.Layer = sLayerName;
                 } else {
-                    bool bvalidBlockName;
-                    bvalidBlockName = false;
                     acEd.WriteMessage("\nBlock: '" + sBlockName + "' was not found in the drawing.");
                 }
                 myTransaction.Commit();
@@ -593,13 +588,12 @@ namespace ValleZo
         public static void InsertDrawingAsBlock0(string sFileName)
         {
             // https://knowledge.autodesk.com/support/autocad/learn-explore/caas/sfdcarticles/sfdcarticles/How-to-insert-an-AutoCAD-drawing-as-a-block-using-ObjectARX.html
-            string sPathFileName = sFileName;
             try
             {
-                using (Database database = ObjectCreation.GetDatabaseFromFile(sPathFileName))
+                using (Database database = ObjectCreation.GetDatabaseFromFile(sFileName))
                 {
                     // insert the drawing as a block into the current drawing 
-                    HostApplicationServices.WorkingDatabase.Insert(isolateDrawingName(sPathFileName, true, true), database, false);
+                    HostApplicationServices.WorkingDatabase.Insert(isolateDrawingName(sFileName, true, true), database, false);
                 }
             }
             catch (Autodesk.AutoCAD.Runtime.Exception ex)
@@ -671,7 +665,7 @@ namespace ValleZo
 
 
                 } else {
-                    MessageBox.Show("Block : '" + name.ToString() + "' was NOT found in drawing: '" + db.Filename.ToString());
+                    MessageBox.Show("Block : '" + name + "' was NOT found in drawing: '" + db.Filename);
                 }
             }
             return rVal;
@@ -706,7 +700,7 @@ namespace ValleZo
 
                 // Create a single-line DBText object
                 DBText pText = new DBText();
-                double dFlipTolerance = Convert.ToDouble(AseRegistry.GetLabelFlipTolerance());
+                double dFlipTolerance = AseRegistry.GetLabelFlipTolerance();
                 double dFRadians = Geometrics.degreesToRadians2(dFlipTolerance);
                 double dCosUnSigned = Math.Cos(dFRadians); // Cosine of the flip tolerance.
 
@@ -792,8 +786,7 @@ namespace ValleZo
 
                     // Create a single-line DBText object
                     DBText pText = new DBText();
-                    double dRotRadians = dRotationText;
-                    double dFlipTolerance = Convert.ToDouble(AseRegistry.GetLabelFlipTolerance());
+                    double dFlipTolerance = AseRegistry.GetLabelFlipTolerance();
                     double dFRadians = Geometrics.degreesToRadians2(dFlipTolerance);
                     // dCosUnSigned is the cosine threshold used by every comparison below; the
                     // literal angles 45, 135, 225 and 315 go through the same degreesToRadians2
@@ -959,8 +952,7 @@ namespace ValleZo
 
                 // Create a single-line DBText object
                 DBText pText = new DBText();
-                double dRotRadians = dRotationText;
-                double dFlipTolerance = Convert.ToDouble(AseRegistry.GetLabelFlipTolerance());
+                double dFlipTolerance = AseRegistry.GetLabelFlipTolerance();
                 double dFRadians = Geometrics.degreesToRadians2(dFlipTolerance);
                 double dCosUnSigned = Math.Cos(dFRadians); // Cosine of the flip tolerance.
                 double dCosRadians = Math.Cos(dRotationText);
