@@ -188,9 +188,9 @@ namespace ValleZo
 
             foreach (TypedValue argument in args.AsArray())
             {
-                if (argument.TypeCode == 5016)   // list begin
+                if (argument.TypeCode == (int)LispDataType.ListBegin)
                     continue;
-                if (argument.TypeCode == 5005 && Convert.ToString(argument.Value).Trim() != "")   // text
+                if (argument.TypeCode == (int)LispDataType.Text && Convert.ToString(argument.Value).Trim() != "")
                     return Convert.ToString(argument.Value).Trim();
                 break;
             }

@@ -207,9 +207,9 @@ namespace ValleZo
             var returnMessage = message == "" ? "cancel" : message;
             //return string
             TypedValue[] tvArray = new TypedValue[3];
-            tvArray[0] = new TypedValue(5016, "(");
-            tvArray[1] = new TypedValue(5005, returnMessage);
-            tvArray[2] = new TypedValue(5017, ")");
+            tvArray[0] = new TypedValue((int)LispDataType.ListBegin, "(");
+            tvArray[1] = new TypedValue((int)LispDataType.Text, returnMessage);
+            tvArray[2] = new TypedValue((int)LispDataType.ListEnd, ")");
             var result = new ResultBuffer(tvArray);
             return result;
 
@@ -611,7 +611,7 @@ namespace ValleZo
 
             var results = AseSurfaces.CheckForSurfaceDefinitionMethod(Arguments);
             TypedValue[] tvArray = new TypedValue[1];
-            tvArray[0] = new TypedValue(5005, results);
+            tvArray[0] = new TypedValue((int)LispDataType.Text, results);
             var reBuf = new ResultBuffer(tvArray);
             return reBuf;
 
@@ -641,7 +641,7 @@ namespace ValleZo
             surfaceEG = AseSurfaces.EgSurfaceManager(surfaceDataPath);
             AseSurfaces.sSurfaceEG = surfaceEG;
             TypedValue[] tvArray = new TypedValue[1];
-            tvArray[0] = new TypedValue(5005, surfaceEG);
+            tvArray[0] = new TypedValue((int)LispDataType.Text, surfaceEG);
             var resBuf = new ResultBuffer(tvArray);
             return resBuf;
         }
@@ -661,7 +661,7 @@ namespace ValleZo
 
             var results = AseSurfaces.CreateAseTinSurfaceMethod();
             TypedValue[] tvArray = new TypedValue[1];
-            tvArray[0] = new TypedValue(5005, results);
+            tvArray[0] = new TypedValue((int)LispDataType.Text, results);
             var reBuf = new ResultBuffer(tvArray);
             return reBuf;
 
@@ -677,7 +677,7 @@ namespace ValleZo
 
             var results = AseSurfaces.CreateEmptySurfaceMethod(Arguments);
             TypedValue[] tvArray = new TypedValue[1];
-            tvArray[0] = new TypedValue(5005, results);
+            tvArray[0] = new TypedValue((int)LispDataType.Text, results);
             var reBuf = new ResultBuffer(tvArray);
             return reBuf;
 
@@ -1277,7 +1277,7 @@ namespace ValleZo
             {
                 MessageBox.Show("Northwind ERROR: No Arguments were passed to .NET!");
                 TypedValue[] tvArray = new TypedValue[1];
-                tvArray[0] = new TypedValue(5003, 0);
+                tvArray[0] = new TypedValue((int)LispDataType.Int16, 0);
                 return new ResultBuffer(tvArray);
             }
             else
@@ -1319,33 +1319,33 @@ namespace ValleZo
                 if (!dialogCanceled)
                 {
                     TypedValue[] tvArray = new TypedValue[19];
-                    tvArray[0] = new TypedValue(5016, "(");
-                    tvArray[1] = new TypedValue(5003, int_rebuild2DControl);
-                    tvArray[2] = new TypedValue(5003, int_rebuildAfterDialog);
-                    tvArray[3] = new TypedValue(5005, str_assemblyDividedOffset);
-                    tvArray[4] = new TypedValue(5005, str_assemblyDividedMedian);
-                    tvArray[5] = new TypedValue(5005, str_assemblyDividedReturn);
-                    tvArray[6] = new TypedValue(5005, str_assemblyLocalOffset);
-                    tvArray[7] = new TypedValue(5005, str_assemblyLocalReturn);
-                    tvArray[8] = new TypedValue(5003, int_surfaceType);
-                    tvArray[9] = new TypedValue(5003, int_autoGenerate);
-                    tvArray[10] = new TypedValue(5003, int_autoDelete);
-                    tvArray[11] = new TypedValue(5001, Convert.ToDouble(dbl_pavementThicknessDivided));
-                    tvArray[12] = new TypedValue(5001, Convert.ToDouble(dbl_pavementThicknessLocal));
-                    tvArray[13] = new TypedValue(5003, int_incrementLinearNormal);
-                    tvArray[14] = new TypedValue(5003, int_incrementLinearMinimum);
-                    tvArray[15] = new TypedValue(5003, int_incrementCurvedMinimum);
-                    tvArray[16] = new TypedValue(5003, int_incrementCurvedNormal);
-                    tvArray[17] = new TypedValue(5003, int_curbControlReference);
-                    tvArray[18] = new TypedValue(5017, ")");
+                    tvArray[0] = new TypedValue((int)LispDataType.ListBegin, "(");
+                    tvArray[1] = new TypedValue((int)LispDataType.Int16, int_rebuild2DControl);
+                    tvArray[2] = new TypedValue((int)LispDataType.Int16, int_rebuildAfterDialog);
+                    tvArray[3] = new TypedValue((int)LispDataType.Text, str_assemblyDividedOffset);
+                    tvArray[4] = new TypedValue((int)LispDataType.Text, str_assemblyDividedMedian);
+                    tvArray[5] = new TypedValue((int)LispDataType.Text, str_assemblyDividedReturn);
+                    tvArray[6] = new TypedValue((int)LispDataType.Text, str_assemblyLocalOffset);
+                    tvArray[7] = new TypedValue((int)LispDataType.Text, str_assemblyLocalReturn);
+                    tvArray[8] = new TypedValue((int)LispDataType.Int16, int_surfaceType);
+                    tvArray[9] = new TypedValue((int)LispDataType.Int16, int_autoGenerate);
+                    tvArray[10] = new TypedValue((int)LispDataType.Int16, int_autoDelete);
+                    tvArray[11] = new TypedValue((int)LispDataType.Double, Convert.ToDouble(dbl_pavementThicknessDivided));
+                    tvArray[12] = new TypedValue((int)LispDataType.Double, Convert.ToDouble(dbl_pavementThicknessLocal));
+                    tvArray[13] = new TypedValue((int)LispDataType.Int16, int_incrementLinearNormal);
+                    tvArray[14] = new TypedValue((int)LispDataType.Int16, int_incrementLinearMinimum);
+                    tvArray[15] = new TypedValue((int)LispDataType.Int16, int_incrementCurvedMinimum);
+                    tvArray[16] = new TypedValue((int)LispDataType.Int16, int_incrementCurvedNormal);
+                    tvArray[17] = new TypedValue((int)LispDataType.Int16, int_curbControlReference);
+                    tvArray[18] = new TypedValue((int)LispDataType.ListEnd, ")");
                     return new ResultBuffer(tvArray);
                 }
                 else
                 {
                     TypedValue[] tvArray = new TypedValue[3];
-                    tvArray[0] = new TypedValue(5016, "(");
-                    tvArray[1] = new TypedValue(5005, "cancel");
-                    tvArray[2] = new TypedValue(5017, ")");
+                    tvArray[0] = new TypedValue((int)LispDataType.ListBegin, "(");
+                    tvArray[1] = new TypedValue((int)LispDataType.Text, "cancel");
+                    tvArray[2] = new TypedValue((int)LispDataType.ListEnd, ")");
                     return new ResultBuffer(tvArray);
                 }
 
@@ -1363,7 +1363,7 @@ namespace ValleZo
             {
                 MessageBox.Show("Northwind ERROR: No Arguments were passed to .NET!");
                 TypedValue[] tvArray = new TypedValue[1];
-                tvArray[0] = new TypedValue(5003, 0);
+                tvArray[0] = new TypedValue((int)LispDataType.Int16, 0);
                 return new ResultBuffer(tvArray);
             }
             else
@@ -1405,33 +1405,33 @@ namespace ValleZo
                 if (!dialogCanceled)
                 {
                     TypedValue[] tvArray = new TypedValue[19];
-                    tvArray[0] = new TypedValue(5016, "(");
-                    tvArray[1] = new TypedValue(5003, int_rebuild2DControl);
-                    tvArray[2] = new TypedValue(5003, int_rebuildAfterDialog);
-                    tvArray[3] = new TypedValue(5005, str_assemblyDividedOffset);
-                    tvArray[4] = new TypedValue(5005, str_assemblyDividedMedian);
-                    tvArray[5] = new TypedValue(5005, str_assemblyDividedReturn);
-                    tvArray[6] = new TypedValue(5005, str_assemblyLocalOffset);
-                    tvArray[7] = new TypedValue(5005, str_assemblyLocalReturn);
-                    tvArray[8] = new TypedValue(5003, int_surfaceType);
-                    tvArray[9] = new TypedValue(5003, int_autoGenerate);
-                    tvArray[10] = new TypedValue(5003, int_autoDelete);
-                    tvArray[11] = new TypedValue(5001, Convert.ToDouble(dbl_pavementThicknessDivided));
-                    tvArray[12] = new TypedValue(5001, Convert.ToDouble(dbl_pavementThicknessLocal));
-                    tvArray[13] = new TypedValue(5003, int_incrementLinearNormal);
-                    tvArray[14] = new TypedValue(5003, int_incrementLinearMinimum);
-                    tvArray[15] = new TypedValue(5003, int_incrementCurvedMinimum);
-                    tvArray[16] = new TypedValue(5003, int_incrementCurvedNormal);
-                    tvArray[17] = new TypedValue(5003, int_curbControlReference);
-                    tvArray[18] = new TypedValue(5017, ")");
+                    tvArray[0] = new TypedValue((int)LispDataType.ListBegin, "(");
+                    tvArray[1] = new TypedValue((int)LispDataType.Int16, int_rebuild2DControl);
+                    tvArray[2] = new TypedValue((int)LispDataType.Int16, int_rebuildAfterDialog);
+                    tvArray[3] = new TypedValue((int)LispDataType.Text, str_assemblyDividedOffset);
+                    tvArray[4] = new TypedValue((int)LispDataType.Text, str_assemblyDividedMedian);
+                    tvArray[5] = new TypedValue((int)LispDataType.Text, str_assemblyDividedReturn);
+                    tvArray[6] = new TypedValue((int)LispDataType.Text, str_assemblyLocalOffset);
+                    tvArray[7] = new TypedValue((int)LispDataType.Text, str_assemblyLocalReturn);
+                    tvArray[8] = new TypedValue((int)LispDataType.Int16, int_surfaceType);
+                    tvArray[9] = new TypedValue((int)LispDataType.Int16, int_autoGenerate);
+                    tvArray[10] = new TypedValue((int)LispDataType.Int16, int_autoDelete);
+                    tvArray[11] = new TypedValue((int)LispDataType.Double, Convert.ToDouble(dbl_pavementThicknessDivided));
+                    tvArray[12] = new TypedValue((int)LispDataType.Double, Convert.ToDouble(dbl_pavementThicknessLocal));
+                    tvArray[13] = new TypedValue((int)LispDataType.Int16, int_incrementLinearNormal);
+                    tvArray[14] = new TypedValue((int)LispDataType.Int16, int_incrementLinearMinimum);
+                    tvArray[15] = new TypedValue((int)LispDataType.Int16, int_incrementCurvedMinimum);
+                    tvArray[16] = new TypedValue((int)LispDataType.Int16, int_incrementCurvedNormal);
+                    tvArray[17] = new TypedValue((int)LispDataType.Int16, int_curbControlReference);
+                    tvArray[18] = new TypedValue((int)LispDataType.ListEnd, ")");
                     return new ResultBuffer(tvArray);
                 }
                 else
                 {
                     TypedValue[] tvArray = new TypedValue[3];
-                    tvArray[0] = new TypedValue(5016, "(");
-                    tvArray[1] = new TypedValue(5005, "cancel");
-                    tvArray[2] = new TypedValue(5017, ")");
+                    tvArray[0] = new TypedValue((int)LispDataType.ListBegin, "(");
+                    tvArray[1] = new TypedValue((int)LispDataType.Text, "cancel");
+                    tvArray[2] = new TypedValue((int)LispDataType.ListEnd, ")");
                     return new ResultBuffer(tvArray);
                 }
 
@@ -1488,9 +1488,9 @@ namespace ValleZo
             {
                 MessageBox.Show("Northwind ERROR: No Arguments were passed to .NET!");
                 TypedValue[] tvArray = new TypedValue[3];
-                tvArray[0] = new TypedValue(5016, "(");
-                tvArray[1] = new TypedValue(5005, result);
-                tvArray[2] = new TypedValue(5017, ")");
+                tvArray[0] = new TypedValue((int)LispDataType.ListBegin, "(");
+                tvArray[1] = new TypedValue((int)LispDataType.Text, result);
+                tvArray[2] = new TypedValue((int)LispDataType.ListEnd, ")");
                 return new ResultBuffer(tvArray);
             }
             else
@@ -1519,28 +1519,28 @@ namespace ValleZo
                 if (!dialogCanceled)
                 {
                     TypedValue[] tvArray = new TypedValue[14];
-                    tvArray[0] = new TypedValue(5016, "(");
-                    tvArray[1] = new TypedValue(5003, _settingsChanged ? 1 : 0);
-                    tvArray[2] = new TypedValue(5003, _pgPviStationingRule);
-                    tvArray[3] = new TypedValue(5003, _pgPviOffsetShow);
-                    tvArray[4] = new TypedValue(5003, _pgPviOffsetLeadingZeroShow);
-                    tvArray[5] = new TypedValue(5005, _pgPviOffsetPrefix);
-                    tvArray[6] = new TypedValue(5003, _pgPviOffsetPrecision);
-                    tvArray[7] = new TypedValue(5003, _pgPviOffsetDirectionStyle);
-                    tvArray[8] = new TypedValue(5003, _pgPviOffsetUnits);
-                    tvArray[9] = new TypedValue(5005, _pgPviOffsetDelimiter1);
-                    tvArray[10] = new TypedValue(5005, _pgPviOffsetDelimiter2);
-                    tvArray[11] = new TypedValue(5005, _pgPviOffsetSuffix);
-                    tvArray[12] = new TypedValue(5003, _pgPviOffsetTransitionsOnly);
-                    tvArray[13] = new TypedValue(5017, ")");
+                    tvArray[0] = new TypedValue((int)LispDataType.ListBegin, "(");
+                    tvArray[1] = new TypedValue((int)LispDataType.Int16, _settingsChanged ? 1 : 0);
+                    tvArray[2] = new TypedValue((int)LispDataType.Int16, _pgPviStationingRule);
+                    tvArray[3] = new TypedValue((int)LispDataType.Int16, _pgPviOffsetShow);
+                    tvArray[4] = new TypedValue((int)LispDataType.Int16, _pgPviOffsetLeadingZeroShow);
+                    tvArray[5] = new TypedValue((int)LispDataType.Text, _pgPviOffsetPrefix);
+                    tvArray[6] = new TypedValue((int)LispDataType.Int16, _pgPviOffsetPrecision);
+                    tvArray[7] = new TypedValue((int)LispDataType.Int16, _pgPviOffsetDirectionStyle);
+                    tvArray[8] = new TypedValue((int)LispDataType.Int16, _pgPviOffsetUnits);
+                    tvArray[9] = new TypedValue((int)LispDataType.Text, _pgPviOffsetDelimiter1);
+                    tvArray[10] = new TypedValue((int)LispDataType.Text, _pgPviOffsetDelimiter2);
+                    tvArray[11] = new TypedValue((int)LispDataType.Text, _pgPviOffsetSuffix);
+                    tvArray[12] = new TypedValue((int)LispDataType.Int16, _pgPviOffsetTransitionsOnly);
+                    tvArray[13] = new TypedValue((int)LispDataType.ListEnd, ")");
                     return new ResultBuffer(tvArray);
                 }
                 else
                 {
                     TypedValue[] tvArray = new TypedValue[3];
-                    tvArray[0] = new TypedValue(5016, "(");
-                    tvArray[1] = new TypedValue(5005, result);
-                    tvArray[2] = new TypedValue(5017, ")");
+                    tvArray[0] = new TypedValue((int)LispDataType.ListBegin, "(");
+                    tvArray[1] = new TypedValue((int)LispDataType.Text, result);
+                    tvArray[2] = new TypedValue((int)LispDataType.ListEnd, ")");
                     return new ResultBuffer(tvArray);
                 }
             }
@@ -1556,9 +1556,9 @@ namespace ValleZo
             {
                 MessageBox.Show("Northwind ERROR: No Arguments were passed to .NET!");
                 TypedValue[] tvArray = new TypedValue[3];
-                tvArray[0] = new TypedValue(5016, "(");
-                tvArray[1] = new TypedValue(5005, result);
-                tvArray[2] = new TypedValue(5017, ")");
+                tvArray[0] = new TypedValue((int)LispDataType.ListBegin, "(");
+                tvArray[1] = new TypedValue((int)LispDataType.Text, result);
+                tvArray[2] = new TypedValue((int)LispDataType.ListEnd, ")");
                 return new ResultBuffer(tvArray);
             }
             else
@@ -1584,27 +1584,27 @@ namespace ValleZo
                 if (!dialogCanceled)
                 {
                     TypedValue[] tvArray = new TypedValue[13];
-                    tvArray[0] = new TypedValue(5016, "(");
-                    tvArray[1] = new TypedValue(5003, pgGbGcSymbol_apply);
-                    tvArray[2] = new TypedValue(5003, pgGbGcSymbol_placement);
-                    tvArray[3] = new TypedValue(5001, pgGbGcSymbol_scaleFactorX);
-                    tvArray[4] = new TypedValue(5001, pgGbGcSymbol_scaleFactorY);
-                    tvArray[5] = new TypedValue(5001, pgGbGcSymbol_offsetX);
-                    tvArray[6] = new TypedValue(5001, pgGbGcSymbol_offsetY);
-                    tvArray[7] = new TypedValue(5003, pgGbGcSymbol_useGB);
-                    tvArray[8] = new TypedValue(5003, pgGbGcSymbol_useOG);
-                    tvArray[9] = new TypedValue(5003, pgGbGcSymbol_useBK);
-                    tvArray[10] = new TypedValue(5003, 0);
-                    tvArray[11] = new TypedValue(5003, 0);
-                    tvArray[12] = new TypedValue(5017, ")");
+                    tvArray[0] = new TypedValue((int)LispDataType.ListBegin, "(");
+                    tvArray[1] = new TypedValue((int)LispDataType.Int16, pgGbGcSymbol_apply);
+                    tvArray[2] = new TypedValue((int)LispDataType.Int16, pgGbGcSymbol_placement);
+                    tvArray[3] = new TypedValue((int)LispDataType.Double, pgGbGcSymbol_scaleFactorX);
+                    tvArray[4] = new TypedValue((int)LispDataType.Double, pgGbGcSymbol_scaleFactorY);
+                    tvArray[5] = new TypedValue((int)LispDataType.Double, pgGbGcSymbol_offsetX);
+                    tvArray[6] = new TypedValue((int)LispDataType.Double, pgGbGcSymbol_offsetY);
+                    tvArray[7] = new TypedValue((int)LispDataType.Int16, pgGbGcSymbol_useGB);
+                    tvArray[8] = new TypedValue((int)LispDataType.Int16, pgGbGcSymbol_useOG);
+                    tvArray[9] = new TypedValue((int)LispDataType.Int16, pgGbGcSymbol_useBK);
+                    tvArray[10] = new TypedValue((int)LispDataType.Int16, 0);
+                    tvArray[11] = new TypedValue((int)LispDataType.Int16, 0);
+                    tvArray[12] = new TypedValue((int)LispDataType.ListEnd, ")");
                     return new ResultBuffer(tvArray);
                 }
                 else
                 {
                     TypedValue[] tvArray = new TypedValue[3];
-                    tvArray[0] = new TypedValue(5016, "(");
-                    tvArray[1] = new TypedValue(5005, result);
-                    tvArray[2] = new TypedValue(5017, ")");
+                    tvArray[0] = new TypedValue((int)LispDataType.ListBegin, "(");
+                    tvArray[1] = new TypedValue((int)LispDataType.Text, result);
+                    tvArray[2] = new TypedValue((int)LispDataType.ListEnd, ")");
                     return new ResultBuffer(tvArray);
                 }
             }
@@ -1622,7 +1622,7 @@ namespace ValleZo
             {
                 MessageBox.Show("Northwind ERROR: No Arguments were passed to .NET!");
                 TypedValue[] tvArray = new TypedValue[1];
-                tvArray[0] = new TypedValue(5003, 0);
+                tvArray[0] = new TypedValue((int)LispDataType.Int16, 0);
                 return new ResultBuffer(tvArray);
             }
             else
@@ -1652,7 +1652,7 @@ namespace ValleZo
             {
                 MessageBox.Show("Northwind ERROR: No Arguments were passed to .NET!");
                 TypedValue[] tvArray = new TypedValue[1];
-                tvArray[0] = new TypedValue(5003, 0);
+                tvArray[0] = new TypedValue((int)LispDataType.Int16, 0);
                 return new ResultBuffer(tvArray);
             }
             else
@@ -1676,7 +1676,7 @@ namespace ValleZo
             {
                 MessageBox.Show("Northwind ERROR: No Arguments were passed to .NET!");
                 TypedValue[] tvArray = new TypedValue[1];
-                tvArray[0] = new TypedValue(5003, 0);
+                tvArray[0] = new TypedValue((int)LispDataType.Int16, 0);
                 return new ResultBuffer(tvArray);
             }
             else
@@ -1689,7 +1689,7 @@ namespace ValleZo
                 _layerStandards = pgLayerStandard.getEnterprisePgLayerStandards(_serialNumber, _userName);
                 Form _dlg = new PgPreferencesLayers();
                 Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(_dlg);
-                _pgPreferencesLayersResult.Add(new TypedValue(5003, (short)_pgPreferencesApply));
+                _pgPreferencesLayersResult.Add(new TypedValue((int)LispDataType.Int16, (short)_pgPreferencesApply));
                 return _pgPreferencesLayersResult;
             }
         }
@@ -1704,7 +1704,7 @@ namespace ValleZo
             {
                 MessageBox.Show("Northwind ERROR: No Arguments were passed to .NET!");
                 TypedValue[] tvArray = new TypedValue[1];
-                tvArray[0] = new TypedValue(5003, 0);
+                tvArray[0] = new TypedValue((int)LispDataType.Int16, 0);
                 return new ResultBuffer(tvArray);
             }
             else
@@ -1730,7 +1730,7 @@ namespace ValleZo
         {
             ResultBuffer result = null;
             TypedValue[] tvArray = new TypedValue[1];
-            tvArray[0] = new TypedValue(5005, "error");
+            tvArray[0] = new TypedValue((int)LispDataType.Text, "error");
             result = new ResultBuffer(tvArray);
 
             System.Array array = null;
@@ -1748,7 +1748,7 @@ namespace ValleZo
             {
                 ObjectId modelspaceBlock1 = ObjectCreation.xrefAttachDrawing(xrefName, insertPoint, insertRotation, insertScale, lName2Like);
                 tvArray = new TypedValue[1];
-                tvArray[0] = new TypedValue(5006, modelspaceBlock1);
+                tvArray[0] = new TypedValue((int)LispDataType.ObjectId, modelspaceBlock1);
                 result = new ResultBuffer(tvArray);
             }
             catch (System.Exception error)
@@ -1784,7 +1784,7 @@ namespace ValleZo
                 returnResult = Math.PI * ( arg0 / 180.0);
 
                 TypedValue[] tvArray = new TypedValue[1];
-                tvArray[0] = new TypedValue(5001, returnResult);
+                tvArray[0] = new TypedValue((int)LispDataType.Double, returnResult);
                 rbreturn = new ResultBuffer(tvArray);
                 return rbreturn;
 
@@ -1816,7 +1816,7 @@ namespace ValleZo
                 returnResult = 180.0 * (arg0 / Math.PI );
 
                 TypedValue[] tvArray = new TypedValue[1];
-                tvArray[0] = new TypedValue(5001, returnResult);
+                tvArray[0] = new TypedValue((int)LispDataType.Double, returnResult);
                 rbreturn = new ResultBuffer(tvArray);
                 return rbreturn;
 

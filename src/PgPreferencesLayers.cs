@@ -64,10 +64,10 @@ namespace ValleZo
         private void btnApply_Click(object sender, System.EventArgs e)
         {
             List<TypedValue> values = new List<TypedValue>();
-            values.Add(new TypedValue(5016, "("));
+            values.Add(new TypedValue((int)LispDataType.ListBegin, "("));
             foreach (object standard in this.clbStandards.CheckedItems)
-                values.Add(new TypedValue(5005, standard.ToString()));
-            values.Add(new TypedValue(5017, ")"));
+                values.Add(new TypedValue((int)LispDataType.Text, standard.ToString()));
+            values.Add(new TypedValue((int)LispDataType.ListEnd, ")"));
 
             DalvoLor._pgPreferencesApply = (byte)(this.chkApply.Checked ? 1 : 0);
             DalvoLor._pgPreferencesLayersResult = new ResultBuffer(values.ToArray());
