@@ -188,14 +188,14 @@ namespace ValleZo
                 result1 = reader.ReadToEnd();
                 response.Close();
 
-                result = result1.ToString();
+                result = result1;
 
                 return result;
             }
             catch (System.Exception exception)
             {
                 string resultE = exception.Message;
-                result = "result1 = " + result1.ToString() + "\r\nresultE = " + resultE.ToString();
+                result = "result1 = " + result1 + "\r\nresultE = " + resultE;
                 return result;
             }
         }
@@ -220,8 +220,6 @@ namespace ValleZo
         [Autodesk.AutoCAD.Runtime.LispFunction("ProfileDrawingCreate2")]
         public Autodesk.AutoCAD.DatabaseServices.ResultBuffer ProfileDrawingCreate2(ResultBuffer myLispArgs)
         {
-            Editor mdlEditor = null;
-            mdlEditor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
             if (myLispArgs == null)
             {
                 MessageBox.Show("No Arguments passed to the .NET function!");
@@ -229,8 +227,7 @@ namespace ValleZo
             }
             else
             {
-                System.Array arrayArguments = null;
-                arrayArguments = myLispArgs.AsArray();
+                System.Array arrayArguments = myLispArgs.AsArray();
                 Autodesk.AutoCAD.DatabaseServices.TypedValue curTv = new TypedValue();
                 int arrayNumberElements = arrayArguments.Length;
                 for (int arrayIndex = 0; arrayIndex < arrayNumberElements; arrayIndex++)
@@ -567,8 +564,6 @@ namespace ValleZo
         /// </summary>
         public static void aseDesignSurfaceModifyEg()
         {
-            Autodesk.AutoCAD.ApplicationServices.Document mdlDocument = AcApp.DocumentManager.MdiActiveDocument;
-
             EgSurfaceModify();
         }
 
@@ -738,16 +733,13 @@ namespace ValleZo
         [Autodesk.AutoCAD.Runtime.LispFunction("getArg")]
         public Autodesk.AutoCAD.DatabaseServices.ResultBuffer dNetLispDemo02(ResultBuffer myLispArgs)
         {
-            Editor mdlEditor = null;
-            mdlEditor = AcApp.DocumentManager.MdiActiveDocument.Editor;
             if (myLispArgs == null)
             {
                 MessageBox.Show("No Arguments passed to the .NET function!");
             }
             else
             {
-                System.Array arrayArguments = null;
-                arrayArguments = myLispArgs.AsArray();
+                System.Array arrayArguments = myLispArgs.AsArray();
                 TypedValue curTv = new TypedValue();
                 int arrayNumberElements = arrayArguments.Length;
                 MessageBox.Show("'" + arrayNumberElements.ToString() + "' arguments were passed to the .NET method.\n");
@@ -1272,7 +1264,6 @@ namespace ValleZo
         [Autodesk.AutoCAD.Runtime.LispFunction("aseCorridorPreferences_site")]
         public Autodesk.AutoCAD.DatabaseServices.ResultBuffer aseCorridorPreferences_site(ResultBuffer arguments)
         {
-            string resultString = "Testing!";
             if (arguments == null)
             {
                 MessageBox.Show("Northwind ERROR: No Arguments were passed to .NET!");
@@ -1358,7 +1349,6 @@ namespace ValleZo
         [Autodesk.AutoCAD.Runtime.LispFunction("aseCorridorPreferences_align")]
         public Autodesk.AutoCAD.DatabaseServices.ResultBuffer aseCorridorPreferences_align(ResultBuffer arguments)
         {
-            string resultString = "Testing!";
             if (arguments == null)
             {
                 MessageBox.Show("Northwind ERROR: No Arguments were passed to .NET!");
@@ -1463,8 +1453,8 @@ namespace ValleZo
             while (actualName == "" && i < arr_assemblies.Length)
             {
 
-                if (arr_assemblies[i].ToString().Length > 6 && arr_assemblies[i].ToString().Substring(5) == nickName)
-                    actualName = arr_assemblies[i].ToString();
+                if (arr_assemblies[i].Length > 6 && arr_assemblies[i].Substring(5) == nickName)
+                    actualName = arr_assemblies[i];
                 else
                     i++;
             }
@@ -1617,7 +1607,6 @@ namespace ValleZo
         [Autodesk.AutoCAD.Runtime.LispFunction("pgPreferencesLayers")]
         public Autodesk.AutoCAD.DatabaseServices.ResultBuffer pgPreferencesLayers(ResultBuffer arguments)
         {
-            string result = "Testing!";
             if (arguments == null)
             {
                 MessageBox.Show("Northwind ERROR: No Arguments were passed to .NET!");
@@ -1627,8 +1616,6 @@ namespace ValleZo
             }
             else
             {
-                System.Array aseArguments = arguments.AsArray();
-
                 System.Windows.Forms.Form _dlg = new PgPreferencesLayers();
                 Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(_dlg);
 
@@ -1728,32 +1715,28 @@ namespace ValleZo
         [Autodesk.AutoCAD.Runtime.LispFunction("xrefAttach10")]
         public Autodesk.AutoCAD.DatabaseServices.ResultBuffer xrefAttach10(ResultBuffer listFromAcad)
         {
-            ResultBuffer result = null;
             TypedValue[] tvArray = new TypedValue[1];
             tvArray[0] = new TypedValue((int)LispDataType.Text, "error");
-            result = new ResultBuffer(tvArray);
+            ResultBuffer result = new ResultBuffer(tvArray);
 
-            System.Array array = null;
-            array = listFromAcad.AsArray();
+            System.Array array = listFromAcad.AsArray();
             // Name and Path
             string xrefName = Convert.ToString(((TypedValue)(array.GetValue(0))).Value);
-            Point3d insertPoint = new Point3d();
-            insertPoint = new Point3d(Convert.ToDouble(((TypedValue)(array.GetValue(1))).Value), Convert.ToDouble(((TypedValue)(array.GetValue(2))).Value), Convert.ToDouble(((TypedValue)(array.GetValue(3))).Value));
+            Point3d insertPoint = new Point3d(Convert.ToDouble(((TypedValue)(array.GetValue(1))).Value), Convert.ToDouble(((TypedValue)(array.GetValue(2))).Value), Convert.ToDouble(((TypedValue)(array.GetValue(3))).Value));
             double insertRotation = Convert.ToDouble(((TypedValue)(array.GetValue(4))).Value);
-            Scale3d insertScale = new Scale3d();
-            insertScale = new Scale3d(Convert.ToDouble(((TypedValue)(array.GetValue(5))).Value), Convert.ToDouble(((TypedValue)(array.GetValue(6))).Value), Convert.ToDouble(((TypedValue)(array.GetValue(7))).Value));
-            string lName2Like = Convert.ToString(((TypedValue)(array.GetValue(8))).Value);
+            Scale3d insertScale = new Scale3d(Convert.ToDouble(((TypedValue)(array.GetValue(5))).Value), Convert.ToDouble(((TypedValue)(array.GetValue(6))).Value), Convert.ToDouble(((TypedValue)(array.GetValue(7))).Value));
+            string xrefLayer = Convert.ToString(((TypedValue)(array.GetValue(8))).Value);
 
             try
             {
-                ObjectId modelspaceBlock1 = ObjectCreation.xrefAttachDrawing(xrefName, insertPoint, insertRotation, insertScale, lName2Like);
+                ObjectId xrefReferenceId = ObjectCreation.xrefAttachDrawing(xrefName, insertPoint, insertRotation, insertScale, xrefLayer);
                 tvArray = new TypedValue[1];
-                tvArray[0] = new TypedValue((int)LispDataType.ObjectId, modelspaceBlock1);
+                tvArray[0] = new TypedValue((int)LispDataType.ObjectId, xrefReferenceId);
                 result = new ResultBuffer(tvArray);
             }
             catch (System.Exception error)
             {
-                MessageBox.Show("Xref Attach Error:" + error.Message.ToString());
+                MessageBox.Show("Xref Attach Error:" + error.Message);
             }
 
             return result;
@@ -1770,11 +1753,10 @@ namespace ValleZo
         public Autodesk.AutoCAD.DatabaseServices.ResultBuffer DegreesToRadians(ResultBuffer LispArguments)
         {
             System.Array arrayArguments = (LispArguments ?? new ResultBuffer()).AsArray();
-            ResultBuffer rbreturn = null;
             if (arrayArguments.Length == 0)
             {
-                Editor edd4 = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
-                edd4.WriteMessage("\nERROR: No Lisp arguments passed to C#.net!");
+                Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
+                editor.WriteMessage("\nERROR: No Lisp arguments passed to C#.net!");
                 return LispArguments;
             }
             else
@@ -1785,8 +1767,7 @@ namespace ValleZo
 
                 TypedValue[] tvArray = new TypedValue[1];
                 tvArray[0] = new TypedValue((int)LispDataType.Double, returnResult);
-                rbreturn = new ResultBuffer(tvArray);
-                return rbreturn;
+                return new ResultBuffer(tvArray);
 
             }
 
@@ -1801,12 +1782,11 @@ namespace ValleZo
         {
 
             System.Array arrayArguments = (LispArguments ?? new ResultBuffer()).AsArray();
-            ResultBuffer rbreturn = null;
             if (arrayArguments.Length == 0)
             {
-                Editor edd4 = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
+                Editor editor = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor;
                 
-                edd4.WriteMessage("\nERROR: No Lisp arguments passed to C#.net!");
+                editor.WriteMessage("\nERROR: No Lisp arguments passed to C#.net!");
                 return LispArguments;
             }
             else
@@ -1817,8 +1797,7 @@ namespace ValleZo
 
                 TypedValue[] tvArray = new TypedValue[1];
                 tvArray[0] = new TypedValue((int)LispDataType.Double, returnResult);
-                rbreturn = new ResultBuffer(tvArray);
-                return rbreturn;
+                return new ResultBuffer(tvArray);
 
             }
 
